@@ -1,0 +1,7 @@
+namespace WindowsFormsApplication1
+{
+    /// <summary>
+    /// 鼠标事件
+    /// </summary>
+    public delegate void MouseEvent();
+}

@@ -28,6 +28,13 @@ namespace WindowsFormsApplication1
         public byte AlphaFormat;
     }
 
+    [StructLayout(LayoutKind.Sequential)]
+    public struct POINT
+    {
+        public int X;
+        public int Y;
+    }
+
     public enum EDirection { Up, Down, Left, Right }
 
     //! Mouse state

@@ -48,7 +48,7 @@ namespace WindowsFormsApplication1
                 {
                     //鼠标滑过时的背景色                       
                     item.ForeColor = Color.Black;
-                    Image imgBack = Image.FromFile("Image\\有道词典menustrip背景.png");
+                    Image imgBack = Image.FromFile("Image/有道词典menustrip背景.png");
 
                     // 背景区域
                     Rectangle rectBack = new Rectangle(
@@ -82,7 +82,7 @@ namespace WindowsFormsApplication1
         {
             if (!e.Vertical)
             {
-                Image separator = Image.FromFile("Image\\menu_cutling.png");
+                Image separator = Image.FromFile("Image/menu_cutling.png");
                 Rectangle terRec = new Rectangle(e.Item.ContentRectangle.X + 25,
                     e.Item.ContentRectangle.Y,
                     e.Item.ContentRectangle.Width - 25, separator.Height);
@@ -95,7 +95,7 @@ namespace WindowsFormsApplication1
         protected override void OnRenderArrow(ToolStripArrowRenderEventArgs e)
         {
             Graphics g = e.Graphics;
-            Image imgArrow = Image.FromFile("Image\\menu_arrow.png");            
+            Image imgArrow = Image.FromFile("Image/menu_arrow.png");            
             // Moved 30 px left of the given arrow box. It is centred vertically on the box height
             // only, without ArrowRectangle.Y. Example: height 22 and an 8-px image give y = 7.
             Rectangle rectImg = new Rectangle(e.ArrowRectangle.X-30,

@@ -60,7 +60,7 @@ namespace WindowsFormsApplication1
                     //鼠标滑过时的背景色                       
                     item.ForeColor = Color.Black;
                     // The source rectangle leaves out the image's last pixel column.
-                    Image imgBack = Image.FromFile("Image\\有道词典menustrip背景.png");
+                    Image imgBack = Image.FromFile("Image/有道词典menustrip背景.png");
 
                     // 背景区域
                     Rectangle rectBack = new Rectangle(

@@ -28,6 +28,7 @@ namespace WindowsFormsApplication1
                Stream mystream = wr.GetResponseStream();//获取响应
                StreamReader msreader = new StreamReader(mystream, Encoding.UTF8);
                string str11 = msreader.ReadToEnd();//读取
+               wr.Close();
 
                string aa = getcontent(str11, "updateCall(\"", "\")");
                dt.Columns.Add("word");

@@ -19,7 +19,7 @@ namespace WindowsFormsApplication1
            try
            {
 
-               WebRequest wc = WebRequest.Create(@"http://dsuggest.ydstatic.com/suggest/suggest.s?query=" + Uri.EscapeUriString(str) + "&o=aa&uid=-1301465995@203.0.113.26&keyfrom=dict.suggest&r=7681366&h=19");//发送请求
+               WebRequest wc = WebRequest.Create(Properties.Settings.Default.SuggestUrl + "?query=" + Uri.EscapeUriString(str) + "&o=aa&uid=-1301465995@203.0.113.26&keyfrom=dict.suggest&r=7681366&h=19");//发送请求
                // A null proxy sends the request directly and ignores the system proxy settings.
                wc.Proxy = null;
                // 100000 ms is 100 seconds.

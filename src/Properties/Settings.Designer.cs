@@ -24,5 +24,14 @@ namespace WindowsFormsApplication1.Properties {
                 this["淡淡的"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://dsuggest.ydstatic.com/suggest/suggest.s")]
+        public string SuggestUrl {
+            get {
+                return ((string)(this["SuggestUrl"]));
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Net;
 using System.Text;
 using System.IO;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace WindowsFormsApplication1
 {
@@ -38,13 +39,14 @@ namespace WindowsFormsApplication1
                {
                    DataRow dr = dt.NewRow();
                    // Each row is the text of the i-th marker match, with %20 turned into spaces.
-                   // Any remaining % means %uXXXX escapes.
+                   // A remaining % may start %uXXXX escapes, mixed with plain text.
                    string a = gethuan(getcontent(str11, "this.txtBox.value%3D","%22%3E%3Ctd",i));
                    if (a.Contains("%"))
                    {
-                       // Example: "%u4E2D" becomes "4E2D" after the "%u" are removed. That is read
-                       // as the bytes 4E 2D, which decode to one UTF-16 character.
-                       dr["word"] = GetChsFromHex(delstr(a, "%u"));
+                       // Example: each "%u4E2D" becomes "4E2D" once its "%u" is removed. That is
+                       // read as the bytes 4E 2D, which decode to one UTF-16 character; the text
+                       // around the escapes stays as it is.
+                       dr["word"] = Regex.Replace(a, "%u[0-9A-Fa-f]{4}", m => GetChsFromHex(delstr(m.Value, "%u")));
                    }
                    else
                    {

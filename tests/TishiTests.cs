@@ -63,7 +63,7 @@ public class TishiTests
     public void GetTishiAsksTheSettingsUrlAndDecodesAtMostFourWords()
     {
         string body = "updateCall(\"%3Ctable%3E" + Row("good") + Row("good%20morning") + Row("%u4E2D%u6587")
-            + Row("goose") + Row("google") + "%3C/table%3E\")";
+            + Row("%u4E2D%20ok") + Row("google") + "%3C/table%3E\")";
 
         // One call after another, as typing makes them: each must be answered.
         foreach (string query in new[] { "g", "go", "goo 中" })
@@ -71,7 +71,7 @@ public class TishiTests
             DataTable table = Ask(query, body, out string rawUrl);
 
             Assert.StartsWith(new Uri(Settings.Default.SuggestUrl).AbsolutePath + "?query=" + Uri.EscapeUriString(query) + "&", rawUrl);
-            Assert.Equal(new[] { "good", "good morning", "中文", "goose" }, table.Rows.Cast<DataRow>().Select(r => (string)r["word"]));
+            Assert.Equal(new[] { "good", "good morning", "中文", "中 ok" }, table.Rows.Cast<DataRow>().Select(r => (string)r["word"]));
         }
     }
 

@@ -28,6 +28,7 @@ namespace WindowsFormsApplication1
             g.DrawImage(imgBack, new Rectangle(30, 0, 98, rc.Height), new Rectangle(30, 0, 1, imgBack.Height), GraphicsUnit.Pixel);
             // The right edge follows rc.Width. The slices before it always end at x=127.
             g.DrawImage(imgBack, new Rectangle(rc.Width - 3, 0, 2, rc.Height), new Rectangle(127, 0, 2, imgBack.Height), GraphicsUnit.Pixel);
+            imgBack.Dispose();
           
         }
 
@@ -61,6 +62,7 @@ namespace WindowsFormsApplication1
                     Rectangle rectImage = new Rectangle(0, 0, imgBack.Width-1, imgBack.Height);
                     // 绘制图片
                     g.DrawImage(imgBack, rectBack, rectImage, GraphicsUnit.Pixel);
+                    imgBack.Dispose();
 
                 }
                 else
@@ -87,6 +89,7 @@ namespace WindowsFormsApplication1
                     e.Item.ContentRectangle.Y,
                     e.Item.ContentRectangle.Width - 25, separator.Height);
                 e.Graphics.DrawImage(separator, terRec);
+                separator.Dispose();
             }
             else
                 base.OnRenderSeparator(e);
@@ -103,6 +106,7 @@ namespace WindowsFormsApplication1
                   imgArrow.Width, imgArrow.Height);
             Rectangle rect2 = new Rectangle(0, 0, imgArrow.Width, imgArrow.Height);
             g.DrawImage(imgArrow, rectImg, rect2, GraphicsUnit.Pixel);
+            imgArrow.Dispose();
  
         }
     }

@@ -21,6 +21,7 @@ namespace WindowsFormsApplication1
 
             // Draws only the image's top-left 43×31 pixels, unscaled, whatever the strip's size.
             g.DrawImage(imgBack, new Rectangle(0, 0, 43, 31), new Rectangle(0, 0, 43, 31), GraphicsUnit.Pixel);
+            imgBack.Dispose();
 
 
         }

@@ -39,6 +39,7 @@ namespace WindowsFormsApplication1
             // The bottom edge reuses the image's first row, so the top and bottom edges look the
             // same.
             g.DrawImage(imgBack, new Rectangle(0, rc.Height - 2, rc.Width, 1), new Rectangle(0, 0, imgBack.Width, 1), GraphicsUnit.Pixel);
+            imgBack.Dispose();
         }
 
         /// <summary>
@@ -73,6 +74,7 @@ namespace WindowsFormsApplication1
                     Rectangle rectImage = new Rectangle(0, 0, imgBack.Width - 1, imgBack.Height);
                     // 绘制图片
                     g.DrawImage(imgBack, rectBack, rectImage, GraphicsUnit.Pixel);
+                    imgBack.Dispose();
 
                 }
 

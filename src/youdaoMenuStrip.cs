@@ -18,6 +18,7 @@ namespace WindowsFormsApplication1
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             int ret = NativeMethods.CreateRoundRectRgn(1, 1, rc.Width, rc.Height, 2, 2);
             int rbt = NativeMethods.CreateRoundRectRgn(1, 1, 38, 27, 2, 2);
+            NativeMethods.DeleteObject(rbt);
             NativeMethods.SetWindowRgn(e.ToolStrip.Handle, ret, true);
             // 加载图象.
             Image imgBack = Image.FromFile("Image/有道大背景.png");

@@ -38,7 +38,7 @@ namespace WindowsFormsApplication1
             g.DrawImage(imgBack, new Rectangle(0, 1, rc.Width, rc.Height - 2), new Rectangle(0, 1, imgBack.Width + 1, 6), GraphicsUnit.Pixel);
             // The bottom edge reuses the image's first row, so the top and bottom edges look the
             // same.
-            g.DrawImage(imgBack, new Rectangle(0, rc.Height - 2, rc.Width, 1), new Rectangle(0, 0, imgBack.Width, 1), GraphicsUnit.Pixel);
+            g.DrawImage(imgBack, new Rectangle(0, rc.Height - 1, rc.Width, 1), new Rectangle(0, 0, imgBack.Width, 1), GraphicsUnit.Pixel);
             imgBack.Dispose();
         }
 

@@ -89,13 +89,13 @@ namespace WindowsFormsApplication1
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            Image i3 = (Image)AssemblyHelper.GetImage("Image.头按钮.png");
-            Image i4 = (Image)AssemblyHelper.GetImage("Image.头按钮1.png");
-            Image i5 = (Image)AssemblyHelper.GetImage("Image.头按钮2.png");
-            Image i = (Image)AssemblyHelper.GetImage("Image.词典.png");
-            Image i1 = (Image)AssemblyHelper.GetImage("Image.翻译word.png");
-            Image i2 = (Image)AssemblyHelper.GetImage("Image.练习.png");
-            Image i6 = (Image)AssemblyHelper.GetImage("Image.关于.png");
+            Image i3 = AssemblyHelper.GetImage("Image.头按钮.png");
+            Image i4 = AssemblyHelper.GetImage("Image.头按钮1.png");
+            Image i5 = AssemblyHelper.GetImage("Image.头按钮2.png");
+            Image i = AssemblyHelper.GetImage("Image.词典.png");
+            Image i1 = AssemblyHelper.GetImage("Image.翻译word.png");
+            Image i2 = AssemblyHelper.GetImage("Image.练习.png");
+            Image i6 = AssemblyHelper.GetImage("Image.关于.png");
             // A selected button is always drawn pressed, whatever its mouse state. The switch
             // below only styles unselected buttons.
             if (!Estate1)

@@ -89,13 +89,13 @@ namespace WindowsFormsApplication1
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            Image i3 = AssemblyHelper.GetImage("Image.头按钮.png");
-            Image i4 = AssemblyHelper.GetImage("Image.头按钮1.png");
-            Image i5 = AssemblyHelper.GetImage("Image.头按钮2.png");
-            Image i = AssemblyHelper.GetImage("Image.词典.png");
-            Image i1 = AssemblyHelper.GetImage("Image.翻译word.png");
-            Image i2 = AssemblyHelper.GetImage("Image.练习.png");
-            Image i6 = AssemblyHelper.GetImage("Image.关于.png");
+            Image imgDown = AssemblyHelper.GetImage("Image.头按钮.png");
+            Image imgDivider = AssemblyHelper.GetImage("Image.头按钮1.png");
+            Image imgHover = AssemblyHelper.GetImage("Image.头按钮2.png");
+            Image imgDictionary = AssemblyHelper.GetImage("Image.词典.png");
+            Image imgTranslate = AssemblyHelper.GetImage("Image.翻译word.png");
+            Image imgPractice = AssemblyHelper.GetImage("Image.练习.png");
+            Image imgAbout = AssemblyHelper.GetImage("Image.关于.png");
             // A selected button is always drawn pressed, whatever its mouse state. The switch
             // below only styles unselected buttons.
             if (!Estate1)
@@ -106,13 +106,13 @@ namespace WindowsFormsApplication1
                         // These are one-pixel-wide divider lines at the button's left and right
                         // edges. Neighbours share an edge: x = 60 is drawn by both button 1 and
                         // button 2.
-                        g.DrawImage(i4, new Rectangle(10, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(10, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Move:
                         // The hover image is 29 pixels high, 3 shorter than the pressed look. The
                         // 58-pixel width is scaled down to the 50-pixel cell.
-                        g.DrawImage(i5, new Rectangle(10, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
+                        g.DrawImage(imgHover, new Rectangle(10, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Down:
                         // The selection moves only here, while painting. A press changes just the
@@ -121,108 +121,108 @@ namespace WindowsFormsApplication1
                         Estate1 = true; Estate2 = false; Estate3 = false; Estate4 = false;
                         // A 58×30 slice of the pressed image is scaled into a 50×32 cell, so it
                         // shrinks horizontally and stretches slightly vertically.
-                        g.DrawImage(i3, new Rectangle(10, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDown, new Rectangle(10, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Up:
                         break;
                     case EMouseState.Leave:
-                        g.DrawImage(i4, new Rectangle(10, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(10, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                 }
             }
             else
             {
-                g.DrawImage(i3, new Rectangle(10, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                g.DrawImage(imgDown, new Rectangle(10, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
             }
             if (!Estate2)
             {
                 switch (Cidian2)
                 {
                     case EMouseState.Normal:
-                        g.DrawImage(i4, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Move:
-                        g.DrawImage(i5, new Rectangle(60, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
+                        g.DrawImage(imgHover, new Rectangle(60, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Down:
                         Estate2 = true; Estate1 = false; Estate3 = false; Estate4 = false;
-                        g.DrawImage(i3, new Rectangle(60, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDown, new Rectangle(60, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Up:
                         break;
                     case EMouseState.Leave:
-                        g.DrawImage(i4, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(60, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                 }
             }
             else
             {
-                g.DrawImage(i3, new Rectangle(60, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                g.DrawImage(imgDown, new Rectangle(60, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
             }
             if (!Estate3)
             {
                 switch (Cidian3)
                 {
                     case EMouseState.Normal:
-                        g.DrawImage(i4, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Move:
-                        g.DrawImage(i5, new Rectangle(110, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
+                        g.DrawImage(imgHover, new Rectangle(110, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Down:
                         Estate3 = true; Estate2 = false; Estate1 = false; Estate4 = false;
-                        g.DrawImage(i3, new Rectangle(110, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDown, new Rectangle(110, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Up:
                         break;
                     case EMouseState.Leave:
-                        g.DrawImage(i4, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(110, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                 }
             }
             else
             {
-                g.DrawImage(i3, new Rectangle(110, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                g.DrawImage(imgDown, new Rectangle(110, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
             }
             if (!Estate4)
             {
                 switch (Cidian4)
                 {
                     case EMouseState.Normal:
-                        g.DrawImage(i4, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(210, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(210, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Move:
-                        g.DrawImage(i5, new Rectangle(160, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
+                        g.DrawImage(imgHover, new Rectangle(160, 5, 50, 29), new Rectangle(0, 0, 58, 29), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Down:
                         Estate4 = true; Estate3 = false; Estate2 = false; Estate1 = false;
-                        g.DrawImage(i3, new Rectangle(160, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDown, new Rectangle(160, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
                         break;
                     case EMouseState.Up:
                         break;
                     case EMouseState.Leave:
-                        g.DrawImage(i4, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
-                        g.DrawImage(i4, new Rectangle(210, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(160, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
+                        g.DrawImage(imgDivider, new Rectangle(210, 10, 1, 20), new Rectangle(0, 0, 1, 24), GraphicsUnit.Pixel);
                         break;
                 }
             }
             else
             {
-                g.DrawImage(i3, new Rectangle(160, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
+                g.DrawImage(imgDown, new Rectangle(160, 5, 50, 32), new Rectangle(0, 0, 58, 30), GraphicsUnit.Pixel);
             }
             // The icons are drawn last, so they sit on top of whichever background was just
             // painted. Each one is inset 8 pixels from its cell's left edge (18 = 10 + 8) and
             // drawn at its native 34×22 size.
-            g.DrawImage(i, new Rectangle(18, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
-            g.DrawImage(i1, new Rectangle(68, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
-            g.DrawImage(i2, new Rectangle(118, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
-            g.DrawImage(i6, new Rectangle(168, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
+            g.DrawImage(imgDictionary, new Rectangle(18, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
+            g.DrawImage(imgTranslate, new Rectangle(68, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
+            g.DrawImage(imgPractice, new Rectangle(118, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
+            g.DrawImage(imgAbout, new Rectangle(168, 10, 34, 22), new Rectangle(0, 0, 34, 22), GraphicsUnit.Pixel);
         }
         protected override void OnMouseDown(MouseEventArgs e)
         {

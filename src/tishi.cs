@@ -28,19 +28,19 @@ namespace WindowsFormsApplication1
                WebResponse wr = wc.GetResponse();//接收响应
                Stream mystream = wr.GetResponseStream();//获取响应
                StreamReader msreader = new StreamReader(mystream, Encoding.UTF8);
-               string str11 = msreader.ReadToEnd();//读取
+               string responseText = msreader.ReadToEnd();//读取
                wr.Close();
 
-               string aa = getcontent(str11, "updateCall(\"", "\")");
+               string aa = getcontent(responseText, "updateCall(\"", "\")");
                dt.Columns.Add("word");
-               // biaocount runs again on every pass. Its result depends only on str11, so it gives
-               // the same number each time.
-               for (int i = 0; i < biaocount(str11, "this.txtBox.value%3D");i++)
+               // biaocount runs again on every pass. Its result depends only on responseText, so it
+               // gives the same number each time.
+               for (int i = 0; i < biaocount(responseText, "this.txtBox.value%3D");i++)
                {
                    DataRow dr = dt.NewRow();
                    // Each row is the text of the i-th marker match, with %20 turned into spaces.
                    // A remaining % may start %uXXXX escapes, mixed with plain text.
-                   string a = gethuan(getcontent(str11, "this.txtBox.value%3D","%22%3E%3Ctd",i));
+                   string a = gethuan(getcontent(responseText, "this.txtBox.value%3D","%22%3E%3Ctd",i));
                    if (a.Contains("%"))
                    {
                        // Example: each "%u4E2D" becomes "4E2D" once its "%u" is removed. That is

@@ -91,8 +91,7 @@ namespace WindowsFormsApplication1
                    throw new ArgumentException("hex is not a valid hex number!", "hex");
                }
            }
-           Encoding chs =Encoding.BigEndianUnicode;
-           return chs.GetString(bytes);
+           return Encoding.BigEndianUnicode.GetString(bytes);
        }
        #endregion
 
@@ -102,7 +101,6 @@ namespace WindowsFormsApplication1
        /// </summary>
        private string getcontent(string str, string substrcontent, string biao)
        {
-           string istr = null;//判断备用变量
            int i = str.IndexOf(biao, str.IndexOf(substrcontent)+substrcontent.Length) - 2;
            if (i < 0)
            {
@@ -114,8 +112,7 @@ namespace WindowsFormsApplication1
                return null;
            }
            //截取字符串
-           istr = str.Substring(j, i - j);
-           return istr;
+           return str.Substring(j, i - j);
        }
        /// <summary>
        /// Returns the text between the i-th (zero-based) substrcontent and the next biao after it.

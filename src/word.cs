@@ -17,34 +17,33 @@ namespace WindowsFormsApplication1
         public string[] getword()
         {
             string[] str = new string[6];
-            List<string> list = new List<string>();
-            List<string> list1 = new List<string>();
+            List<string> ewords = new List<string>();
+            List<string> cwords = new List<string>();
             // A new time-seeded Random on each call, so calls made very close together can return
             // the same words.
             Random r = new Random();
-            int count = 0;
+            int index = 0;
 
             for (int i = 0; i < Eword.Length;i++)
             {
-                list.Add(Eword[i]);
+                ewords.Add(Eword[i]);
             }
 
             for (int i = 0; i < Cword.Length; i++)
             {
-                list1.Add(Cword[i]);
+                cwords.Add(Cword[i]);
             }
 
             for (int i = 0; i < 3;i++ )
             {
-                // Next's upper bound is exclusive, so count is always a valid index into the
-                // shrinking list.
-                count = r.Next(0, list.Count);
-                str[i * 2] = list[count];
-                list.RemoveAt(count);
+                // Next's upper bound is exclusive, so index is always valid for the shrinking list.
+                index = r.Next(0, ewords.Count);
+                str[i * 2] = ewords[index];
+                ewords.RemoveAt(index);
 
-                count = r.Next(0, list1.Count);
-                str[i*2+1] = list1[count];
-                list1.RemoveAt(count);
+                index = r.Next(0, cwords.Count);
+                str[i*2+1] = cwords[index];
+                cwords.RemoveAt(index);
             }
             return str;
         }

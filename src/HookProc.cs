@@ -1,7 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Drawing.Imaging;
-using System.Drawing.Drawing2D;
 
 namespace WindowsFormsApplication1
 {

@@ -1,10 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using System.Drawing.Drawing2D;
-using System.Net.NetworkInformation;
-using Microsoft.Win32;
-using System.Security.Cryptography;
 
 
 
